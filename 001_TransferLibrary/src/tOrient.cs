@@ -5,7 +5,7 @@ namespace TransferLibrary
 {
     public partial class tOrient
     {
-        private decimal primDuzenle(string deger)
+        public decimal primDuzenle(string deger)
         {
             decimal result;
             System.Globalization.NumberStyles styles = System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol;

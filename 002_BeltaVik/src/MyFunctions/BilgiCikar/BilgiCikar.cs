@@ -1,0 +1,6 @@
+namespace BeltaVik.MyFunctions.BilgiCikar
+{
+    public static class BilgiCikar
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BeltaVik.Teminat
+{
+    public class KaskoTeminat
+    {
+    }
+}
